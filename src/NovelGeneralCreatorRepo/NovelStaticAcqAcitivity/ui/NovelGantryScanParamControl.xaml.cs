@@ -1,0 +1,17 @@
+using System.Windows;
+using System.Windows.Controls;
+
+namespace NovelStaticAcqAcitivityNS
+{
+    /// <summary>
+    /// Interaction logic for NovelGantryScanParamControl.xaml
+    /// </summary>
+    public partial class NovelGantryScanParamControl : System.Windows.Controls.UserControl
+    {
+        
+        public NovelGantryScanParamControl()
+        {
+            InitializeComponent();
+        }
+    }
+}

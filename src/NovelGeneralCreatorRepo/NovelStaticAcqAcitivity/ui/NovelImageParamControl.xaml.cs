@@ -1,0 +1,17 @@
+using System.Windows;
+using System.Windows.Controls;
+
+namespace NovelStaticAcqAcitivityNS
+{
+    /// <summary>
+    /// Interaction logic for NovelImageParamControl.xaml
+    /// </summary>
+    public partial class NovelImageParamControl : System.Windows.Controls.UserControl
+    {
+        
+        public NovelImageParamControl()
+        {
+            InitializeComponent();
+        }
+    }
+}
