@@ -7,8 +7,7 @@ namespace NovelGeneralFactoryNS
     {
         public INovelGeneralCreator CreateGFCreator()
         {
-            NovelStaticAcqAcitivityNS.NovelGFCreator CreatorInstance = new NovelStaticAcqAcitivityNS.NovelGFCreator();
-            return CreatorInstance;
+            return new NovelStaticAcqAcitivityNS.NovelGFCreator();
         }
     }
 }
