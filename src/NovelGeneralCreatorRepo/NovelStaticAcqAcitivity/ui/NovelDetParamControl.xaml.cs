@@ -3,7 +3,7 @@ using System.Windows.Controls;
 
 namespace NovelStaticAcqAcitivityNS
 {
-    public partial class NovelDetParam : System.Windows.Controls.UserControl
+    public partial class NovelDetParam : UserControl
     {
         public NovelDetParam()
         {

@@ -6,7 +6,7 @@ namespace NovelStaticAcqAcitivityNS
     /// <summary>
     /// Interaction logic for NovelGantryScanParamControl.xaml
     /// </summary>
-    public partial class NovelGantryScanParamControl : System.Windows.Controls.UserControl
+    public partial class NovelGantryScanParamControl : UserControl
     {
         
         public NovelGantryScanParamControl()

@@ -6,7 +6,7 @@ namespace NovelStaticAcqAcitivityNS
     /// <summary>
     /// Interaction logic for NovelImageParamControl.xaml
     /// </summary>
-    public partial class NovelImageParamControl : System.Windows.Controls.UserControl
+    public partial class NovelImageParamControl : UserControl
     {
         
         public NovelImageParamControl()

@@ -6,7 +6,7 @@ namespace NovelStaticAcqAcitivityNS
     /// <summary>
     /// Interaction logic for NovelStopCriteriaControl.xaml
     /// </summary>
-    public partial class NovelStopCriteriaControl : System.Windows.Controls.UserControl
+    public partial class NovelStopCriteriaControl : UserControl
     {
         public NovelStopCriteriaControl()
         {
